@@ -1,0 +1,17 @@
+using System;
+
+namespace LauncherGenerator
+{
+    /// <summary>
+    /// Wraps one Link element; null when absent.
+    /// </summary>
+    [Serializable]
+    public class OfflineCR
+    {
+        public Link Link
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+
+namespace LauncherGenerator
+{
+    /// <summary>
+    /// Wraps one Link element; null when absent.
+    /// </summary>
+    [Serializable]
+    public class ReadMe
+    {
+        public Link Link
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -220,7 +220,7 @@ namespace LauncherGeneratorUtility
             // The binary flags come from EssentialStudio's install registry rather than from
             // sample files. A platform can therefore have binaries without samples, or samples
             // without binaries.
-            if (EssentialStudio.IsPlatformInstalled(PlatformsName.WinForms) && Platform.ToLower().Equals("windows"))
+            if (EssentialStudio.IsPlatformInstalled(PlatformsName.Windows) && Platform.ToLower().Equals("windows"))
             {
                 isWFBinaries = true;
             }
@@ -228,7 +228,7 @@ namespace LauncherGeneratorUtility
             {
                 isWPFBinaries = true;
             }
-            if (EssentialStudio.IsPlatformInstalled(PlatformsName.UWP) && Platform.ToLower().Equals("universal windows"))
+            if (EssentialStudio.IsPlatformInstalled(PlatformsName.UniversalWindows) && Platform.ToLower().Equals("universal windows"))
             {
                 isUWPBinaries = true;
             }
@@ -236,9 +236,9 @@ namespace LauncherGeneratorUtility
             {
                 isJavaScriptBinaries = true;
             }
-            // The "javascript - ej2" platform is tested against PlatformsName.Bold, and "asp.net
-            // mvc - ej2" against Bold_MVC below.
-            if (EssentialStudio.IsPlatformInstalled(PlatformsName.Bold) && Platform.ToLower().Equals("javascript - ej2"))
+            // The "javascript - ej2" platform is tested against PlatformsName.JavaScript2, and
+            // "asp.net mvc - ej2" against MVCEJ2 below.
+            if (EssentialStudio.IsPlatformInstalled(PlatformsName.JavaScript2) && Platform.ToLower().Equals("javascript - ej2"))
             {
                 isJavaScript2Binaries = true;
             }
@@ -246,15 +246,15 @@ namespace LauncherGeneratorUtility
             {
                 isFileFormatsBinaries = true;
             }
-            if (EssentialStudio.IsPlatformInstalled(PlatformsName.EJ) && Platform.ToLower().Equals("asp.net mvc"))
+            if (EssentialStudio.IsPlatformInstalled(PlatformsName.MVC) && Platform.ToLower().Equals("asp.net mvc"))
             {
                 isEJMVCBinaries = true;
             }
-            if (EssentialStudio.IsPlatformInstalled(PlatformsName.Bold_MVC)&& Platform.ToLower().Equals("asp.net mvc - ej2"))
+            if (EssentialStudio.IsPlatformInstalled(PlatformsName.MVCEJ2)&& Platform.ToLower().Equals("asp.net mvc - ej2"))
             {
                 isEJMVCEJ2Binaries = true;
             }
-            if (EssentialStudio.IsPlatformInstalled(PlatformsName.EjWeb) && Platform.ToLower().Equals("asp.net"))
+            if (EssentialStudio.IsPlatformInstalled(PlatformsName.ASP) && Platform.ToLower().Equals("asp.net"))
             {
                 isEJWEBBinaries = true;
             }

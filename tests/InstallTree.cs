@@ -1,0 +1,39 @@
+using System.IO;
+
+namespace Tests
+{
+    /// <summary>
+    /// Writes the InstallInfo.xml of a temporary install tree.
+    /// </summary>
+    internal static class InstallTree
+    {
+        /// <summary>
+        /// The install-info library's assembly version, which its entries must carry.
+        /// </summary>
+        public static readonly string Version = typeof(Syncfusion.Install.Utils.EssentialStudio).Assembly.GetName().Version.ToString();
+
+        /// <summary>
+        /// Writes root/Utilities/InstallInfoGenerator/InstallInfo.xml holding the given elements
+        /// under InstallInfo, and returns its path.
+        /// </summary>
+        public static string WriteInfo(string root, string elements)
+        {
+            string folder = Path.Combine(root, "Utilities", "InstallInfoGenerator");
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "InstallInfo.xml");
+            File.WriteAllText(file, "<InstallInfo>" + elements + "</InstallInfo>");
+            return file;
+        }
+
+        /// <summary>
+        /// An EssentialStudios element with one entry of the given version, paths and platforms,
+        /// and the given key elements.
+        /// </summary>
+        public static string Studio(string version, string installedPath, string samplePath, string platforms, string keys = "")
+        {
+            return "<EssentialStudios><EssentialStudio Version=\"" + version + "\"><InstalledPath>" + installedPath
+                + "</InstalledPath><SamplePath>" + samplePath + "</SamplePath><Keys>" + keys
+                + "</Keys><InstalledPlatforms>" + platforms + "</InstalledPlatforms></EssentialStudio></EssentialStudios>";
+        }
+    }
+}

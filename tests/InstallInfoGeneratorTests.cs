@@ -6,11 +6,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// InstallInfoGenerator.exe run in a folder holding a copy of the shipped InstallInfo.xml.
+    /// InstallInfoGenerator.exe (its SDK probes) run in a folder holding a copy of the shipped
+    /// InstallInfo.xml.
     /// </summary>
     public class InstallInfoGeneratorTests : IDisposable
     {
-        private const string SDK20Key = @"SOFTWARE\Microsoft\Microsoft SDKs\.NETFramework\v2.0";
+        private const string SDKs = @"SOFTWARE\Microsoft\Microsoft SDKs\";
 
         private readonly string folder = Programs.NewFolder();
 
@@ -30,25 +31,38 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the generator and returns the text that it recorded under SDK/child, or null when
-        /// the info file has no such child.
+        /// Makes a folder for an SDK's InstallationFolder (ending with a separator, as the
+        /// registry holds it), with the given files below it.
         /// </summary>
-        private string RunAndRead(string child)
+        private string SDKFolder(string name, params string[] files)
+        {
+            string sdkFolder = Path.Combine(folder, name) + "/";
+            foreach (string file in files)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(sdkFolder + file));
+                File.WriteAllText(sdkFolder + file, "");
+            }
+            return sdkFolder;
+        }
+
+        /// <summary>
+        /// Runs the generator and returns the SDK element of the info file that it wrote.
+        /// </summary>
+        private XmlElement Generate()
         {
             Assert.Equal(0, Programs.Run("InstallInfoGenerator", folder));
             XmlDocument document = new XmlDocument();
             document.Load(InfoFile);
-            XmlNode node = document.SelectSingleNode("/InstallInfo/SDK/" + child);
-            return node == null ? null : node.InnerText.Trim();
+            return (XmlElement)document.SelectSingleNode("/InstallInfo/SDK");
         }
 
         [Fact]
         public void RecordsTheRegisteredFrameworkSDKFolder()
         {
-            string sdkFolder = Path.Combine(folder, "SDK20") + "/";
-            using (new RegistryValue(SDK20Key, "InstallationFolder", sdkFolder))
+            string sdkFolder = SDKFolder("SDK20");
+            using (new RegistryValue(SDKs + @".NETFramework\v2.0", "InstallationFolder", sdkFolder))
             {
-                Assert.Equal(sdkFolder, RunAndRead("VS2005"));
+                Assert.Equal(sdkFolder, Generate()["VS2005"].InnerText.Trim());
             }
             Assert.False(File.Exists(Path.Combine(folder, "InstallInfo.log")));
         }
@@ -61,13 +75,39 @@ namespace Tests
             XmlNode missing = document.SelectSingleNode("/InstallInfo/SDK/ASPNETCore20");
             missing.ParentNode.RemoveChild(missing);
             document.Save(InfoFile);
-            string sdkFolder = Path.Combine(folder, "SDK20") + "/";
+            string sdkFolder = SDKFolder("SDK20");
 
-            using (new RegistryValue(SDK20Key, "InstallationFolder", sdkFolder))
+            using (new RegistryValue(SDKs + @".NETFramework\v2.0", "InstallationFolder", sdkFolder))
             {
-                Assert.Equal(sdkFolder, RunAndRead("VS2005"));
+                Assert.Equal(sdkFolder, Generate()["VS2005"].InnerText.Trim());
             }
             Assert.Contains("Error Details", File.ReadAllText(Path.Combine(folder, "InstallInfo.log")));
+        }
+
+        [Fact]
+        public void GacUtil40IsRecordedWhenTheFileItStoresExists()
+        {
+            string sdkFolder = SDKFolder("SDK70A", "bin/NETFX 4.0 Tools/gacutil.exe");
+            using (new RegistryValue(SDKs + @"Windows\v7.0A", "InstallationFolder", sdkFolder))
+            {
+                XmlElement sdk = Generate();
+                Assert.Equal(sdkFolder + @"bin\NETFX 4.0 Tools\gacutil.exe", sdk["VS2010GAC40"].InnerText.Trim());
+                Assert.Equal("", sdk["VS2010GAC20"].InnerText.Trim());
+            }
+        }
+
+        [Fact]
+        public void GacUtil472IsPreferredOver471()
+        {
+            string sdk471 = SDKFolder("SDK471", "bin/NETFX 4.7.1 Tools/gacutil.exe");
+            string sdk472 = SDKFolder("SDK472", "bin/NETFX 4.7.2 Tools/gacutil.exe");
+            using (new RegistryValue(SDKs + @"NETFXSDK\4.7.1", "InstallationFolder", sdk471))
+            using (new RegistryValue(SDKs + @"NETFXSDK\4.7.2", "InstallationFolder", sdk472))
+            {
+                XmlElement sdk = Generate();
+                Assert.Equal(sdk472 + @"bin\NETFX 4.7.2 Tools\gacutil.exe", sdk["VS2019GAC"].InnerText.Trim());
+                Assert.Equal(sdk472 + @"bin\NETFX 4.7.2 Tools\gacutil.exe", sdk["VS2022GAC"].InnerText.Trim());
+            }
         }
     }
 }

@@ -294,9 +294,9 @@ namespace Syncfusion.Install.Utils
         {
             get
             {
-                // Unlike the other flags, this entry is compared with "False": an empty or missing
-                // value counts as installed.
-                if ((new XMLParser().XMLParses(tagName, "VS2017OrLaterMVC")) == "False")
+                // Only the text "true", in any letter case, counts; an empty or missing entry
+                // does not.
+                if (!new XMLParser().XMLParses(tagName, "VS2017OrLaterMVC").ToLower().Equals("true"))
                 {
                     return false;
                 }
@@ -327,8 +327,7 @@ namespace Syncfusion.Install.Utils
         {
             get
             {
-                // MVC 1 is left out of this check, so a machine with only MVC 1 reports false.
-                if (IsMVC2Installed || IsMVC3Installed || IsMVC4Installed || IsMVC5Installed || IsMVC6Installed || IsVS2017OrLaterMVCInstalled)
+                if (IsMVC1Installed || IsMVC2Installed || IsMVC3Installed || IsMVC4Installed || IsMVC5Installed || IsMVC6Installed || IsVS2017OrLaterMVCInstalled)
                     return true;
                 return false;
             }

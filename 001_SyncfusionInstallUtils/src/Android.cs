@@ -35,15 +35,11 @@ namespace Syncfusion.Install.Utils
                     return true;
             }
         }
-        /// <summary>
-        /// Reads from the "Android" tag, not the "AndroidStudio" tag the other members of this
-        /// class use.
-        /// </summary>
         public static bool IsAndroidSDKInstalled
         {
             get
             {
-                if ((new XMLParser().XMLParses("Android", "AndroidSDK")) == "")
+                if ((new XMLParser().XMLParses(tagName, "AndroidSDK")) == "")
                 {
                     return false;
                 }

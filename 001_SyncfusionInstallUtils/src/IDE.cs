@@ -2329,9 +2329,7 @@ namespace Syncfusion.Install.Utils
 		{
 			get
 			{
-				// Update1 is part of this check even though the property name says "Update 2 or
-				// greater".
-				if (IsVS2013UpdateInstalled || IsVS2013Update1Installed || IsVS2013Update3Installed || IsVS2013Update4Installed || IsVS2013Update5Installed)
+				if (IsVS2013UpdateInstalled || IsVS2013Update3Installed || IsVS2013Update4Installed || IsVS2013Update5Installed)
 				{
 					return true;
 				}

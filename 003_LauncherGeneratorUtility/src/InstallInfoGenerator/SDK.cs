@@ -57,15 +57,12 @@ namespace InstallInfoGenerator
             DotNETSDK40();
             DotNETSDK35();
             DotNETSDK20();
-            // SDK472GACUtilForVS2022 already calls SDK471GACUtilForVS2022 when the 4.7.2 key is
-            // missing. The call on the next line then runs the 4.7.1 probe again, and it
-            // overwrites is2022SDkGacinstalledPath whenever the 4.7.1 gacutil file exists.
-            SDK472GACUtilForVS2022();
+            // Each 4.7.1 probe runs before its 4.7.2 probe, so the preferred 4.7.2 gacutil is
+            // written last when both exist.
             SDK471GACUtilForVS2022();
-            // The same pairing applies here. The SDK471GACUtil call that follows writes
-            // is2019SDkGacinstalledPath last whenever the 4.7.1 gacutil file exists.
-            SDK472GACUtil();
+            SDK472GACUtilForVS2022();
             SDK471GACUtil();
+            SDK472GACUtil();
             SDK462GACUtil();
             SDK46GACUtil();
             SDK451GACUtil();
@@ -439,10 +436,6 @@ namespace InstallInfoGenerator
             }
         }
 
-        /// <summary>
-        /// The existence test checks bin\gacutil.exe, but the value stored is the bin\NETFX 4.0
-        /// Tools\gacutil.exe path. The stored path is not itself checked.
-        /// </summary>
         public void SDK40GAC40Util()
         {
             this.key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Microsoft SDKs\\Windows\\v7.0A");
@@ -451,7 +444,7 @@ namespace InstallInfoGenerator
             {
                 this.Path = (string)this.key.GetValue("InstallationFolder");
 
-                if (!string.IsNullOrEmpty(Path) && File.Exists(string.Format("{0}\\bin\\gacutil.exe", Path)))
+                if (!string.IsNullOrEmpty(Path) && File.Exists(string.Format("{0}\\bin\\NETFX 4.0 Tools\\gacutil.exe", Path)))
                 {
                     is2010SDkGac40installedPath = Path + @"bin\NETFX 4.0 Tools\gacutil.exe";                    
                 }

@@ -1098,6 +1098,7 @@ namespace LauncherGeneratorUtility
                 ReportBuilderLocation = Path.Combine(studioPath, "Utilities\\Report Builder\\Report Builder.exe");
 
                 LocalSamples = "Run Locally Installed Samples";
+                UWPLocalSamples = LocalSamples;
                 WPFThemeStudio = "WPF Theme Studio";
                 WindowsThemeStudio = "Windows Theme Studio";
                 JSThemeStudio = "Theme Studio";
@@ -1143,8 +1144,10 @@ namespace LauncherGeneratorUtility
                 CABName = "CAB";
                 QTPName = "QTP";
                 ExtensionName = "ASP.NET MVC Sample Creator";
+                Ejmvcej2Extension = ExtensionName;
                 EjwebExtension = "ASP.NET Web Forms Sample Creator";
                 ASPNETCoreExtension = "ASP.NET Core Sample Creator";
+                ASPNETCoreEJ2Extension = ASPNETCoreExtension;
                 AssemblyManagerName = "Assembly Manager";
                 LicenseManagerName = "License Manager";
                 LicenseAgreementName = "License Agreement";

@@ -1981,9 +1981,7 @@ namespace LauncherGeneratorUtility
 
                     if (JavaScript)
                     {
-                        // The inner test repeats the outer one, so the local samples and theme
-                        // studio are added whenever JavaScript is set.
-                        if (JavaScript)
+                        if (isJavaScriptBinaries)
                         {
                             #region JavaScript LocalSamples
                             LocalSamples localSamples = new LocalSamples();

@@ -163,13 +163,12 @@ namespace LauncherGeneratorUtility
                 }
             }
             // Path.Combine with a single argument returns that path unchanged, so this only tests
-            // the directory itself. The same folder drives Xamarin for "xamarin" and Xamarin_IO
-            // for "fileformats".
+            // the directory itself. Xamarin_IO tests its own _IO folder for "fileformats".
             if(!string.IsNullOrEmpty(constant.XamarinLocateOnDisk) && new DirectoryInfo(Path.Combine(constant.XamarinLocateOnDisk)).Exists && Platform.ToLower().Equals("xamarin"))
             {
                 Xamarin = true;
             }
-            if(!string.IsNullOrEmpty(constant.XamarinLocateOnDisk) && new DirectoryInfo(Path.Combine(constant.XamarinLocateOnDisk)).Exists && Platform.ToLower().Equals("fileformats"))
+            if(!string.IsNullOrEmpty(constant.XamarinLocateOnDisk_IO) && new DirectoryInfo(Path.Combine(constant.XamarinLocateOnDisk_IO)).Exists && Platform.ToLower().Equals("fileformats"))
             {
                 Xamarin_IO = true;
             }

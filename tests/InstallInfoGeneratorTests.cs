@@ -11,8 +11,6 @@ namespace Tests
     /// </summary>
     public class InstallInfoGeneratorTests : IDisposable
     {
-        private const string SDKs = @"SOFTWARE\Microsoft\Microsoft SDKs\";
-
         private readonly string folder = Programs.NewFolder();
 
         public void Dispose()
@@ -31,21 +29,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// Makes a folder for an SDK's InstallationFolder (ending with a separator, as the
-        /// registry holds it), with the given files below it.
-        /// </summary>
-        private string SDKFolder(string name, params string[] files)
-        {
-            string sdkFolder = Path.Combine(folder, name) + "/";
-            foreach (string file in files)
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(sdkFolder + file));
-                File.WriteAllText(sdkFolder + file, "");
-            }
-            return sdkFolder;
-        }
-
-        /// <summary>
         /// Runs the generator and returns the SDK element of the info file that it wrote.
         /// </summary>
         private XmlElement Generate()
@@ -59,8 +42,8 @@ namespace Tests
         [Fact]
         public void RecordsTheRegisteredFrameworkSDKFolder()
         {
-            string sdkFolder = SDKFolder("SDK20");
-            using (new RegistryValue(SDKs + @".NETFramework\v2.0", "InstallationFolder", sdkFolder))
+            string sdkFolder = InstallTree.SDKFolder(folder, "SDK20");
+            using (new RegistryValue(RegistryValue.SDKs + @".NETFramework\v2.0", "InstallationFolder", sdkFolder))
             {
                 Assert.Equal(sdkFolder, Generate()["VS2005"].InnerText.Trim());
             }
@@ -75,9 +58,9 @@ namespace Tests
             XmlNode missing = document.SelectSingleNode("/InstallInfo/SDK/ASPNETCore20");
             missing.ParentNode.RemoveChild(missing);
             document.Save(InfoFile);
-            string sdkFolder = SDKFolder("SDK20");
+            string sdkFolder = InstallTree.SDKFolder(folder, "SDK20");
 
-            using (new RegistryValue(SDKs + @".NETFramework\v2.0", "InstallationFolder", sdkFolder))
+            using (new RegistryValue(RegistryValue.SDKs + @".NETFramework\v2.0", "InstallationFolder", sdkFolder))
             {
                 Assert.Equal(sdkFolder, Generate()["VS2005"].InnerText.Trim());
             }
@@ -87,8 +70,8 @@ namespace Tests
         [Fact]
         public void GacUtil40IsRecordedWhenTheFileItStoresExists()
         {
-            string sdkFolder = SDKFolder("SDK70A", "bin/NETFX 4.0 Tools/gacutil.exe");
-            using (new RegistryValue(SDKs + @"Windows\v7.0A", "InstallationFolder", sdkFolder))
+            string sdkFolder = InstallTree.SDKFolder(folder, "SDK70A", "bin/NETFX 4.0 Tools/gacutil.exe");
+            using (new RegistryValue(RegistryValue.SDKs + @"Windows\v7.0A", "InstallationFolder", sdkFolder))
             {
                 XmlElement sdk = Generate();
                 Assert.Equal(sdkFolder + @"bin\NETFX 4.0 Tools\gacutil.exe", sdk["VS2010GAC40"].InnerText.Trim());
@@ -99,10 +82,10 @@ namespace Tests
         [Fact]
         public void GacUtil472IsPreferredOver471()
         {
-            string sdk471 = SDKFolder("SDK471", "bin/NETFX 4.7.1 Tools/gacutil.exe");
-            string sdk472 = SDKFolder("SDK472", "bin/NETFX 4.7.2 Tools/gacutil.exe");
-            using (new RegistryValue(SDKs + @"NETFXSDK\4.7.1", "InstallationFolder", sdk471))
-            using (new RegistryValue(SDKs + @"NETFXSDK\4.7.2", "InstallationFolder", sdk472))
+            string sdk471 = InstallTree.SDKFolder(folder, "SDK471", "bin/NETFX 4.7.1 Tools/gacutil.exe");
+            string sdk472 = InstallTree.SDKFolder(folder, "SDK472", "bin/NETFX 4.7.2 Tools/gacutil.exe");
+            using (new RegistryValue(RegistryValue.SDKs + @"NETFXSDK\4.7.1", "InstallationFolder", sdk471))
+            using (new RegistryValue(RegistryValue.SDKs + @"NETFXSDK\4.7.2", "InstallationFolder", sdk472))
             {
                 XmlElement sdk = Generate();
                 Assert.Equal(sdk472 + @"bin\NETFX 4.7.2 Tools\gacutil.exe", sdk["VS2019GAC"].InnerText.Trim());

@@ -27,13 +27,27 @@ namespace Tests
 
         /// <summary>
         /// An EssentialStudios element with one entry of the given version, paths and platforms,
-        /// and the given key elements.
+        /// and no keys.
         /// </summary>
-        public static string Studio(string version, string installedPath, string samplePath, string platforms, string keys = "")
+        public static string Studio(string version, string installedPath, string samplePath, string platforms)
         {
             return "<EssentialStudios><EssentialStudio Version=\"" + version + "\"><InstalledPath>" + installedPath
-                + "</InstalledPath><SamplePath>" + samplePath + "</SamplePath><Keys>" + keys
-                + "</Keys><InstalledPlatforms>" + platforms + "</InstalledPlatforms></EssentialStudio></EssentialStudios>";
+                + "</InstalledPath><SamplePath>" + samplePath + "</SamplePath><Keys></Keys><InstalledPlatforms>" + platforms + "</InstalledPlatforms></EssentialStudio></EssentialStudios>";
+        }
+
+        /// <summary>
+        /// Makes a folder below parent for an SDK's InstallationFolder (ending with a separator,
+        /// as the registry holds it), with the given empty files below it, and returns its path.
+        /// </summary>
+        public static string SDKFolder(string parent, string name, params string[] files)
+        {
+            string sdkFolder = Path.Combine(parent, name) + "/";
+            foreach (string file in files)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(sdkFolder + file));
+                File.WriteAllText(sdkFolder + file, "");
+            }
+            return sdkFolder;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Tests
         {
             string folder = Programs.NewFolder();
             Directory.CreateDirectory(Path.Combine(folder, "work"));
-            AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(folder, true);
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => Directory.Delete(folder, true);
             return folder;
         }
 

@@ -8,6 +8,11 @@ namespace Tests
     /// </summary>
     internal sealed class RegistryValue : IDisposable
     {
+        /// <summary>
+        /// The key under which the SDKs are registered.
+        /// </summary>
+        public const string SDKs = @"SOFTWARE\Microsoft\Microsoft SDKs\";
+
         private readonly string createdKey;
 
         public RegistryValue(string keyPath, string name, string value)

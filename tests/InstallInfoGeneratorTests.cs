@@ -25,7 +25,7 @@ namespace Tests
 
         public InstallInfoGeneratorTests()
         {
-            File.Copy(Path.Combine(Programs.Utilities, "InstallInfoGenerator", "InstallInfo.xml"), InfoFile);
+            File.Copy(Programs.ShippedInfoFile, InfoFile);
         }
 
         /// <summary>

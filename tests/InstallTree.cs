@@ -44,10 +44,19 @@ namespace Tests
             string sdkFolder = Path.Combine(parent, name) + "/";
             foreach (string file in files)
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(sdkFolder + file));
-                File.WriteAllText(sdkFolder + file, "");
+                AddFile(sdkFolder + file);
             }
             return sdkFolder;
+        }
+
+        /// <summary>
+        /// Creates an empty file, and the folders above it, and returns its path.
+        /// </summary>
+        public static string AddFile(string file)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "");
+            return file;
         }
     }
 }

@@ -42,10 +42,7 @@ namespace Tests
         /// </summary>
         private string AddFile(string path)
         {
-            string file = Path.Combine(root, path);
-            Directory.CreateDirectory(Path.GetDirectoryName(file));
-            File.WriteAllText(file, "");
-            return file;
+            return InstallTree.AddFile(Path.Combine(root, path));
         }
 
         private Launcher Generate(string platform)

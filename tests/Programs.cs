@@ -19,6 +19,11 @@ namespace Tests
         public static readonly string Utilities = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "out", "Utilities"));
 
         /// <summary>
+        /// The InstallInfo.xml that the build ships beside InstallInfoGenerator.exe.
+        /// </summary>
+        public static readonly string ShippedInfoFile = Path.Combine(Utilities, "InstallInfoGenerator", "InstallInfo.xml");
+
+        /// <summary>
         /// Runs Utilities/program/program.exe in workingFolder and returns its exit code.
         /// </summary>
         public static int Run(string program, string workingFolder, string arguments = "")

@@ -15,7 +15,7 @@ namespace Tests
         {
             Library.Use("");
             string generatorFolder = Path.Combine(Library.Root, "Utilities", "InstallInfoGenerator");
-            File.Copy(Path.Combine(Programs.Utilities, "InstallInfoGenerator", "InstallInfo.xml"), Path.Combine(generatorFolder, "InstallInfo.xml"), true);
+            File.Copy(Programs.ShippedInfoFile, Path.Combine(generatorFolder, "InstallInfo.xml"), true);
             string sdk20 = InstallTree.SDKFolder(Library.Root, "SDK20");
             string sdk70 = InstallTree.SDKFolder(Library.Root, "SDK70A", "bin/NETFX 4.0 Tools/gacutil.exe");
             using (new RegistryValue(RegistryValue.SDKs + @".NETFramework\v2.0", "InstallationFolder", sdk20))

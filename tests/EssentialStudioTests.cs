@@ -6,14 +6,14 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Writes the info file that EssentialStudio's static state is read from, before its first
-    /// use.
+    /// EssentialStudio and EssentialStudioVersion: the suite's own installed versions, paths,
+    /// platforms and licence check.
     /// </summary>
-    public class EssentialStudioInstall
+    public class EssentialStudioTests
     {
-        public const string OldVersion = "0.9.0.0";
+        private const string OldVersion = "0.9.0.0";
 
-        public static readonly string Elements = "<CurrentPlatform>Windows</CurrentPlatform><MinimalInstall>True</MinimalInstall>"
+        private static readonly string Elements = "<CurrentPlatform>Windows</CurrentPlatform><MinimalInstall>True</MinimalInstall>"
             + "<CurrentTargetFrameworkVersion>4.5</CurrentTargetFrameworkVersion><EssentialStudios>"
             + "<EssentialStudio Version=\"" + OldVersion + "\"><InstalledPath>C:\\Old</InstalledPath><SamplePath>C:\\Old\\Samples</SamplePath>"
             + "<Keys><Key>old-key</Key></Keys><InstalledPlatforms>WPF</InstalledPlatforms></EssentialStudio>"
@@ -21,22 +21,14 @@ namespace Tests
             + "<Keys><Key>MX" + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("first test key")) + "</Key><Key>second-test-key</Key></Keys>"
             + "<InstalledPlatforms>windows,ASP.NET MVC - EJ2</InstalledPlatforms></EssentialStudio></EssentialStudios>";
 
-        public EssentialStudioInstall()
+        /// <summary>
+        /// Writes the info file and, on the first test, has EssentialStudio read its static state
+        /// from it.
+        /// </summary>
+        public EssentialStudioTests()
         {
             Library.Use(Elements);
             Assert.NotNull(EssentialStudio.CurrentVersion);
-        }
-    }
-
-    /// <summary>
-    /// EssentialStudio and EssentialStudioVersion: the suite's own installed versions, paths,
-    /// platforms and licence check.
-    /// </summary>
-    public class EssentialStudioTests : IClassFixture<EssentialStudioInstall>
-    {
-        public EssentialStudioTests()
-        {
-            Library.Use(EssentialStudioInstall.Elements);
         }
 
         [Fact]
@@ -48,16 +40,16 @@ namespace Tests
             Assert.Equal("C:\\Current\\Samples", current.SamplesPath);
             Assert.Equal("second-test-key", current.Key[1]);
             Assert.Null(current.Key[2]);
-            Assert.Equal(new[] { EssentialStudioInstall.OldVersion, InstallTree.Version }, EssentialStudio.Versions.Select(v => v.VersionNumber));
+            Assert.Equal(new[] { OldVersion, InstallTree.Version }, EssentialStudio.Versions.Select(v => v.VersionNumber));
             Assert.Equal("C:\\Old", EssentialStudio.Versions[0].StudioPath);
-            Assert.Equal(new[] { EssentialStudioInstall.OldVersion, InstallTree.Version }, EssentialStudioVersion.GetAllInstalledVersions());
+            Assert.Equal(new[] { OldVersion, InstallTree.Version }, EssentialStudioVersion.GetAllInstalledVersions());
 
             Assert.True(EssentialStudio.IsPlatformInstalled(PlatformsName.Windows));
             Assert.True(EssentialStudio.IsPlatformInstalled(PlatformsName.MVCEJ2));
             Assert.False(EssentialStudio.IsPlatformInstalled(PlatformsName.MVC));
             Assert.False(EssentialStudio.IsPlatformInstalled(PlatformsName.WPF));
-            Assert.True(EssentialStudioVersion.IsPlatformInstalled(EssentialStudioInstall.OldVersion, PlatformsName.WPF));
-            Assert.False(EssentialStudioVersion.IsPlatformInstalled(EssentialStudioInstall.OldVersion, PlatformsName.Windows));
+            Assert.True(EssentialStudioVersion.IsPlatformInstalled(OldVersion, PlatformsName.WPF));
+            Assert.False(EssentialStudioVersion.IsPlatformInstalled(OldVersion, PlatformsName.Windows));
 
             Assert.True(EssentialStudio.IsMinimalInstall());
             Assert.Equal("Windows", EssentialStudio.GetCurrentPlatform());

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Syncfusion.Install.Utils;
 using Xunit;
@@ -69,13 +70,20 @@ namespace Tests
             Assert.False(EssentialStudio.IsMinimalInstall());
             Assert.Equal("", EssentialStudio.GetCurrentPlatform());
             Assert.Equal(FrameworkVersion.None, EssentialStudio.GetCurrentTargetFrameworkVersion());
+            Assert.False(EssentialStudioVersion.IsPlatformInstalled(OldVersion, PlatformsName.WPF));
+
+            File.Delete(Path.Combine(Library.Root, "Utilities", "InstallInfoGenerator", "InstallInfo.xml"));
+            Assert.False(EssentialStudio.IsPlatformInstalled(PlatformsName.Windows));
+            Assert.False(EssentialStudioVersion.IsPlatformInstalled(InstallTree.Version, PlatformsName.Windows));
+            Assert.Empty(EssentialStudioVersion.GetAllInstalledVersions());
         }
 
         [Theory]
         [InlineData("4.0", FrameworkVersion.Four)]
         [InlineData("4.6", FrameworkVersion.Four)]
         [InlineData("3.5", FrameworkVersion.ThreeFive)]
-        [InlineData("4.8", FrameworkVersion.Two)]
+        [InlineData("4.8", FrameworkVersion.Four)]
+        [InlineData("2.0", FrameworkVersion.Two)]
         [InlineData(" ", FrameworkVersion.None)]
         public void TargetFrameworkVersionMapping(string recorded, FrameworkVersion expected)
         {

@@ -25,10 +25,13 @@ namespace Tests
             Assert.Equal(FrameworkVersion.Two, Framework.GetMinimumVersionOfFrameworkInstalled());
             Assert.Equal("C:\\Framework\\v2.0\\", Framework.GetMinimumVersionOfMSBuildInstalledPath());
             Assert.Equal("C:\\Framework\\v4.0\\", Framework.GetMSBuildPath(FrameworkVersion.Four));
-            Assert.Equal("", Framework.GetHighestVersionOfMSBuildInstalledPath());
+            Assert.Equal("C:\\Framework\\v4.0\\", Framework.GetHighestVersionOfMSBuildInstalledPath());
 
             Library.Use("<Framework40><Version>4.0.30319</Version></Framework40>");
             Assert.False(Framework.IsFramework45Installed);
+            Assert.Equal(FrameworkVersion.Four, Framework.GetHighestVersionOfFrameworkInstalled());
+
+            Library.Use("<Framework40><Version>4.0</Version></Framework40>");
             Assert.Equal(FrameworkVersion.Four, Framework.GetHighestVersionOfFrameworkInstalled());
 
             Library.Use("<Framework40></Framework40>");

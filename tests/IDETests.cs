@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Syncfusion.Install.Utils;
 using Xunit;
 
@@ -33,6 +34,18 @@ namespace Tests
             Library.Use("<VSIDE></VSIDE>");
             Assert.False(IDE.IsVS2022Installed);
             Assert.Equal("", IDE.GetHighestVersionOfDevenvInstalledPath());
+        }
+
+        [Fact]
+        public void ExpressOnlyAndLaterReleasesAreFound()
+        {
+            Library.Use("<VSIDE><VBExpress2008>installed</VBExpress2008></VSIDE>");
+            Assert.Equal(VSIDE.VB2008Express, IDE.GetMinimumVersionOfDevenvInstalled());
+
+            Assert.True(IDE.IsVS2022StableVersionInstalled(new List<string> { "17.5.0" }));
+            Assert.True(IDE.IsVS2022StableVersionInstalled(new List<string> { "17.10" }));
+            Assert.False(IDE.IsVS2022StableVersionInstalled(new List<string> { "17.3.3" }));
+            Assert.Equal("_2022", IDE.GetDescriptor(VSIDE.VS2022));
         }
 
         [Fact]

@@ -29,5 +29,29 @@ namespace Tests
                 Directory.Delete(config, true);
             }
         }
+
+        [Fact]
+        public void EachModeFallsBackToTheOtherFolder()
+        {
+            string tree = Programs.NewFolder();
+            Directory.CreateDirectory(Path.Combine(tree, "work"));
+            Directory.CreateDirectory(Path.Combine(tree, "Config"));
+            File.WriteAllText(Path.Combine(tree, "Config", "InstallInfo.xml"), "<InstallInfo><OS><OSName>from Config</OSName></OS></InstallInfo>");
+            try
+            {
+                Directory.SetCurrentDirectory(Path.Combine(tree, "work"));
+                Assert.Equal("from Config", OS.Name);
+
+                Library.Use("<OS><OSName>from Utilities</OSName></OS>");
+                InstallInfo.ConfigFileLocation = ConfigFileLocation.SamplePath;
+                Assert.Equal("from Utilities", OS.Name);
+            }
+            finally
+            {
+                InstallInfo.ConfigFileLocation = ConfigFileLocation.InstalledPath;
+                Library.Use("");
+                Directory.Delete(tree, true);
+            }
+        }
     }
 }

@@ -35,6 +35,11 @@ namespace Tests
             Assert.True(SDK.IsVSGACInstalled);
             Assert.False(SDK.IsSilverlightSDKInstalled);
 
+            Library.Use("<SDK><VS2012>C:\\SDK80A\\</VS2012></SDK>");
+            Assert.Equal("C:\\SDK80A\\", SDK.GetHighestVersionOfSDKInstalledPath());
+            Assert.Equal("C:\\SDK80A\\", SDK.GetMinimumVersionOfSDKInstalledPath());
+            Assert.True(SDK.IsNETCore30Preview5SDKOrLaterInstalledVersion("3.0.100"));
+
             Library.Use("<SDK></SDK>");
             Assert.Equal(FrameworkVersion.None, SDK.GetHighestVersionOfSDKInstalled());
             Assert.Equal("", SDK.GetHighestVersionOfSDKInstalledPath());

@@ -131,7 +131,9 @@ namespace Syncfusion.Install.Utils
         {
             get
             {
-                return new XMLParser().XMLParses(tagName, "VS2010WebServer20");
+                // The 2.0 server is returned when recorded, else the 4.0 entry that presence uses.
+                string path = new XMLParser().XMLParses(tagName, "VS2010WebServer20");
+                return path != "" ? path : new XMLParser().XMLParses(tagName, "VS2010WebServer40");
             }
         }
 
@@ -143,7 +145,9 @@ namespace Syncfusion.Install.Utils
         {
             get
             {
-                return new XMLParser().XMLParses(tagName, "VS2012WebServer20");
+                // The 2.0 server is returned when recorded, else the 4.0 entry that presence uses.
+                string path = new XMLParser().XMLParses(tagName, "VS2012WebServer20");
+                return path != "" ? path : new XMLParser().XMLParses(tagName, "VS2012WebServer40");
             }
         }
 
@@ -172,8 +176,7 @@ namespace Syncfusion.Install.Utils
         {
             get
             {
-                // VS2010 presence is keyed on the 4.0 entry, while VS2010ASPServer returns the 2.0
-                // entry, so the reported path can be empty even when this is true.
+                // VS2010 presence is keyed on the 4.0 entry; VS2010ASPServer falls back to it.
                 if (new XMLParser().XMLParses(tagName, "VS2010WebServer40") == "")
                 {
                     return false;
@@ -190,8 +193,7 @@ namespace Syncfusion.Install.Utils
         {
             get
             {
-                // VS2012 presence is keyed on the 4.0 entry, while VS2012ASPServer returns the 2.0
-                // entry.
+                // VS2012 presence is keyed on the 4.0 entry; VS2012ASPServer falls back to it.
                 if (new XMLParser().XMLParses(tagName, "VS2012WebServer40") == "")
                 {
                     return false;

@@ -56,9 +56,14 @@ namespace Syncfusion.Install.Utils
         /// <param name="platform">PlatformName</param>
         public static bool IsPlatformInstalled(PlatformsName platform)
         {
+            string installPlatforms = null;
             XmlDocument xDoc = new XmlDocument();
             XmlNodeReader nr;
             xDoc = new XMLParser().GetXmlFileDocument();
+            if (xDoc == null)
+            {
+                return false;
+            }
             // Only the entry whose Version attribute equals this assembly's version supplies the
             // platform list.
             XmlNodeList essentialStudios = xDoc.SelectNodes("//EssentialStudios");
@@ -93,8 +98,12 @@ namespace Syncfusion.Install.Utils
                 }
             }
             string checkPlatform = GetPlatformName(platform);
-            // Throws if no entry for the running version listed InstalledPlatforms; matching is
+            // No entry for the running version listing InstalledPlatforms gives false; matching is
             // whole-name and case-insensitive.
+            if (installPlatforms == null)
+            {
+                return false;
+            }
             string[] installPlatform = installPlatforms.Split(',');
             foreach (string plaform in installPlatform)
             {
@@ -114,11 +123,11 @@ namespace Syncfusion.Install.Utils
             tagName = "CurrentTargetFrameworkVersion";
             string targetFramework = new XMLParser().XMLParses(tagName, "");
 
-            // Empty or missing gives None; "4.0" up to "4.6" map to Four, "3.5" to ThreeFive, and
+            // Empty or missing gives None; "4.0" up to "4.8" map to Four, "3.5" to ThreeFive, and
             // anything else falls back to Two.
             if (targetFramework == null || targetFramework.Trim() == String.Empty)
                 return FrameworkVersion.None;
-            if (targetFramework.Equals("4.6"))
+            if (targetFramework.StartsWith("4.6") || targetFramework.StartsWith("4.7") || targetFramework.StartsWith("4.8"))
                 return FrameworkVersion.Four;
             if (targetFramework.Equals("4.5.1"))
                 return FrameworkVersion.Four;
@@ -171,6 +180,7 @@ namespace Syncfusion.Install.Utils
 
                         if (verionsInstalled.Equals(cVersion))
                         {
+                            installPaths = samplePaths = installPlatforms = null;
                             foreach (XmlNode cn in nodeInner.ChildNodes)
                             {
                                 XmlElement cne = (XmlElement)cn;
@@ -241,6 +251,7 @@ namespace Syncfusion.Install.Utils
                         nr.Read();
                         verionsInstalled = nr.GetAttribute(attribName);
                         nr.Close();
+                        installPaths = samplePaths = installPlatforms = null;
                         foreach (XmlNode cn in nodeInner.ChildNodes)
                         {
                             XmlElement cne = (XmlElement)cn;
@@ -266,8 +277,6 @@ namespace Syncfusion.Install.Utils
                                 installPlatforms = cne.InnerText;
                             }
                         }
-                        // Paths and platforms carry over from the previous entry when an entry
-                        // lacks those elements.
                         versionList.Add(new Version(verionsInstalled, installPaths, samplePaths, key, installPlatforms));
                     }
                     #endregion

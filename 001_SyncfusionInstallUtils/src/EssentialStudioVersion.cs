@@ -8,8 +8,6 @@ namespace Syncfusion.Install.Utils
     /// </summary>
     public static class EssentialStudioVersion
     {
-        private static string verionsInstalled;
-
         #region GetAllInstalledVersions
             /// <summary>
             /// get the ALL installed versions
@@ -20,6 +18,7 @@ namespace Syncfusion.Install.Utils
                 System.Xml.XmlDocument xDoc = new System.Xml.XmlDocument();
                 xDoc = new XMLParser().GetXmlFileDocument();
                 List<string> Versions = new List<string>();
+                string verionsInstalled;
                 System.Xml.XmlNodeReader nr;
                 if (xDoc is null)
                 {
@@ -60,11 +59,14 @@ namespace Syncfusion.Install.Utils
             public static bool IsPlatformInstalled(string version, PlatformsName platform)
             {
                 string installedplatformsName = null;
+                string verionsInstalled;
                 System.Xml.XmlNodeReader nr;
                 System.Xml.XmlDocument xDoc = new System.Xml.XmlDocument();
                 xDoc = new XMLParser().GetXmlFileDocument();
-                // Unlike GetAllInstalledVersions there is no null check, so an unreadable file
-                // throws here.
+                if (xDoc is null)
+                {
+                    return false;
+                }
                 System.Xml.XmlNodeList essentialStudios = xDoc.SelectNodes("//EssentialStudios");
 
                 foreach (System.Xml.XmlNode node in essentialStudios)
@@ -95,7 +97,10 @@ namespace Syncfusion.Install.Utils
                     }
                 }
                 string checkPlatform = EssentialStudio.GetPlatformName(platform);
-                // Throws when no entry for that version lists InstalledPlatforms.
+                if (installedplatformsName == null)
+                {
+                    return false;
+                }
                 string[] installPlatform = installedplatformsName.Split(',');
                 foreach (string plaform in installPlatform)
                 {

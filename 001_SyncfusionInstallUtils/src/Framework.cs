@@ -151,8 +151,7 @@ namespace Syncfusion.Install.Utils
         }
 
         /// <summary>
-        /// Any version above Four maps to an empty path in GetMSBuildPath, so on a machine with 4.5
-        /// or later this returns an empty string.
+        /// Any version from Four up maps to the 4.0 MSBuild entry in GetMSBuildPath.
         /// </summary>
         public static string GetHighestVersionOfMSBuildInstalledPath()
         {
@@ -166,7 +165,7 @@ namespace Syncfusion.Install.Utils
 
         /// <summary>
         /// Only 2.0, 3.5 and 4.0 have MSBuild entries in the file; 4.5 and later run on the 4.0
-        /// runtime and fall to the default.
+        /// runtime and use its entry.
         /// </summary>
         public static string GetMSBuildPath(FrameworkVersion version)
         {
@@ -174,7 +173,17 @@ namespace Syncfusion.Install.Utils
             {
                 case FrameworkVersion.Two: return MSBuild20;
                 case FrameworkVersion.ThreeFive: return MSBuild35;
-                case FrameworkVersion.Four: return MSBuild40;
+                case FrameworkVersion.Four:
+                case FrameworkVersion.FourFive:
+                case FrameworkVersion.FourFiveOne:
+                case FrameworkVersion.FourFiveTwo:
+                case FrameworkVersion.FourSix:
+                case FrameworkVersion.FourSixOne:
+                case FrameworkVersion.FourSixTwo:
+                case FrameworkVersion.FourSeven:
+                case FrameworkVersion.FourSevenOne:
+                case FrameworkVersion.FourSevenTwo:
+                case FrameworkVersion.FourEight: return MSBuild40;
                 default:
                     {
                         // Empty rather than null, so callers can test the result with a single
@@ -230,6 +239,7 @@ namespace Syncfusion.Install.Utils
                             regdwordvalue = int.Parse(str);
                         }
                     }
+                    key.Close();
                 }
             }
             catch (Exception)
@@ -455,7 +465,7 @@ namespace Syncfusion.Install.Utils
                 {                  
                     return false;
                 }
-                else if (((Convert.ToInt32(frameworkVersionSplit(frameworkversion)) > Convert.ToInt32(frameworkVersionSplit(framework45EndVersion))) && frameworkversion.StartsWith("4.5")) || frameworkversion.StartsWith("4.6") || frameworkversion.StartsWith("4.7") || regdwordvalue >= 378675)
+                else if ((frameworkversion.StartsWith("4.5.") && (Convert.ToInt32(frameworkVersionSplit(frameworkversion)) > Convert.ToInt32(frameworkVersionSplit(framework45EndVersion)))) || frameworkversion.StartsWith("4.6") || frameworkversion.StartsWith("4.7") || regdwordvalue >= 378675)
                 {
                     return true;
                 }

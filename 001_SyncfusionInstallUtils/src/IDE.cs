@@ -509,15 +509,15 @@ namespace Syncfusion.Install.Utils
 			{
 				return VSIDE.VS2005;
 			}
-			else if (IsVS2005Installed)
+			else if (IsVCSExpress2005Installed)
 			{
 				return VSIDE.VCS2005Express;
 			}
-			else if (IsVS2005Installed)
+			else if (IsVBExpress2005Installed)
 			{
 				return VSIDE.VB2005Express;
 			}
-			else if (IsVS2005Installed)
+			else if (IsVWDExpress2005Installed)
 			{
 				return VSIDE.VWD2005Express;
 			}
@@ -525,15 +525,15 @@ namespace Syncfusion.Install.Utils
 			{
 				return VSIDE.VS2008;
 			}
-			else if (IsVS2008Installed)
+			else if (IsVCSExpress2008Installed)
 			{
 				return VSIDE.VCS2008Express;
 			}
-			else if (IsVS2008Installed)
+			else if (IsVBExpress2008Installed)
 			{
 				return VSIDE.VB2008Express;
 			}
-			else if (IsVS2008Installed)
+			else if (IsVWDExpress2008Installed)
 			{
 				return VSIDE.VWD2008Express;
 			}
@@ -541,15 +541,15 @@ namespace Syncfusion.Install.Utils
 			{
 				return VSIDE.VS2010;
 			}
-			else if (IsVS2010Installed)
+			else if (IsVCSExpress2010Installed)
 			{
 				return VSIDE.VCS2010Express;
 			}
-			else if (IsVS2010Installed)
+			else if (IsVBExpress2010Installed)
 			{
 				return VSIDE.VB2010Express;
 			}
-			else if (IsVS2010Installed)
+			else if (IsVWDExpress2010Installed)
 			{
 				return VSIDE.VWD2010Express;
 			}
@@ -557,15 +557,15 @@ namespace Syncfusion.Install.Utils
 			{
 				return VSIDE.VS2012;
 			}
-			else if (IsVS2012Installed)
+			else if (IsVCSExpress2012Installed)
 			{
 				return VSIDE.VCS2012Express;
 			}
-			else if (IsVS2012Installed)
+			else if (IsVBExpress2012Installed)
 			{
 				return VSIDE.VB2012Express;
 			}
-			else if (IsVS2012Installed)
+			else if (IsVWDExpress2012Installed)
 			{
 				return VSIDE.VWD2012Express;
 			}
@@ -601,15 +601,15 @@ namespace Syncfusion.Install.Utils
 			{
 				return VSIDE.VS2013;
 			}
-			else if (IsVS2013Installed)
+			else if (IsVCSExpress2013Installed)
 			{
 				return VSIDE.VCS2013Express;
 			}
-			else if (IsVS2013Installed)
+			else if (IsVBExpress2013Installed)
 			{
 				return VSIDE.VB2013Express;
 			}
-			else if (IsVS2013Installed)
+			else if (IsVWDExpress2013Installed)
 			{
 				return VSIDE.VWD2013Express;
 			}
@@ -645,15 +645,15 @@ namespace Syncfusion.Install.Utils
 			{
 				return VSIDE.VS2015;
 			}
-			else if (IsVS2015Installed)
+			else if (IsVCSExpress2015Installed)
 			{
 				return VSIDE.VCS2015Express;
 			}
-			else if (IsVS2015Installed)
+			else if (IsVBExpress2015Installed)
 			{
 				return VSIDE.VB2015Express;
 			}
-			else if (IsVS2015Installed)
+			else if (IsVWDExpress2015Installed)
 			{
 				return VSIDE.VWD2015Express;
 			}
@@ -1219,6 +1219,9 @@ namespace Syncfusion.Install.Utils
 					break;
 				case VSIDE.VS2019:
 					directory = "_2019";
+					break;
+				case VSIDE.VS2022:
+					directory = "_2022";
 					break;
 			}
 
@@ -2843,7 +2846,7 @@ namespace Syncfusion.Install.Utils
 					if (!string.IsNullOrEmpty(version) && !version.ToLower().Contains("preview") && version.ToLower().Contains("17"))
 					{
 						var versionSplit = version.Split('.');
-						if (versionSplit.Length >= 2 && Convert.ToInt32(versionSplit[0]) >= 17 && Convert.ToInt32(versionSplit[1]) >= 3 && Convert.ToInt32(versionSplit[2]) >= 4)
+						if (versionSplit.Length >= 2 && new Version(version) >= new Version(17, 3, 4))
 						{
 							// The loop keeps going after a match, but the flag is never reset, so
 							// one match is enough for true.

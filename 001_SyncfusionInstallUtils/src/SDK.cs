@@ -13,9 +13,15 @@ namespace Syncfusion.Install.Utils
         /// <returns>Framework Version</returns>        
         public static FrameworkVersion GetHighestVersionOfSDKInstalled()
         {
-            // Any SDK from 2010 to 2017 maps to FrameworkVersion.Four. GetSDKPath then returns the
-            // VS2010 path for it, not the path of the newer SDK.
-            if (IsVSSDK2010Installed || IsVSSDK2012Installed || IsVSSDK2013Installed || IsVSSDK2015Installed || IsVSSDK2017Installed)
+            // The 2012 to 2015 SDKs map to the versions whose paths GetSDKPath returns; 2010 and
+            // 2017 map to FrameworkVersion.Four.
+            if (IsVSSDK2015Installed)
+                return FrameworkVersion.FourSix;
+            else if (IsVSSDK2013Installed)
+                return FrameworkVersion.FourFiveOne;
+            else if (IsVSSDK2012Installed)
+                return FrameworkVersion.FourFive;
+            else if (IsVSSDK2010Installed || IsVSSDK2017Installed)
                 return FrameworkVersion.Four;
             else if (IsVSSDK2008Installed )
                 return FrameworkVersion.ThreeFive;
@@ -37,7 +43,15 @@ namespace Syncfusion.Install.Utils
                 return FrameworkVersion.Two;            
             else if (IsVSSDK2008Installed)
                 return FrameworkVersion.ThreeFive;
-            else if (IsVSSDK2010Installed || IsVSSDK2012Installed || IsVSSDK2013Installed || IsVSSDK2015Installed || IsVSSDK2017Installed)
+            else if (IsVSSDK2010Installed)
+                return FrameworkVersion.Four;
+            else if (IsVSSDK2012Installed)
+                return FrameworkVersion.FourFive;
+            else if (IsVSSDK2013Installed)
+                return FrameworkVersion.FourFiveOne;
+            else if (IsVSSDK2015Installed)
+                return FrameworkVersion.FourSix;
+            else if (IsVSSDK2017Installed)
                 return FrameworkVersion.Four;
 
             return FrameworkVersion.None;
@@ -70,8 +84,6 @@ namespace Syncfusion.Install.Utils
         public static string GetSDKPath(FrameworkVersion version)
         {           
 
-            // FourSix, FourFiveOne and FourFive are reachable only when a caller passes them in.
-            // The two lookups above only ever produce Four, ThreeFive, Two or None.
             switch (version)
             {
                 case FrameworkVersion.FourSix:
@@ -384,13 +396,12 @@ namespace Syncfusion.Install.Utils
                 if (!string.IsNullOrEmpty(NETCore30Version))
                 {
                     string[] netCore = NETCore30Version.Split('.');
-                    // Only three parts are required here, but the comparison below reads a fourth
-                    // part when the major version is 3.
                     if (netCore.Length >= 3)
                     {
-                        // A major version above 3 passes on that alone. For major 3, the fourth
-                        // part must be at least 11568; for example, "3.0.100.11600" passes.
-                        if (Convert.ToInt32(netCore[0]) > 3 || (Convert.ToInt32(netCore[0]) == 3 && Convert.ToInt32(netCore[3])>=11568))
+                        // A major version above 3 passes on that alone. For major 3, a release
+                        // such as "3.0.100" passes, and otherwise the fourth part must be at least
+                        // 11568; for example, "3.0.100.11600" passes.
+                        if (Convert.ToInt32(netCore[0]) > 3 || (Convert.ToInt32(netCore[0]) == 3 && ((netCore.Length == 3 && !netCore[2].Contains("-")) || Convert.ToInt32(netCore[3])>=11568)))
                         {
                             isPreview5NETCoreSDKInstalled = true;
                         }

@@ -127,7 +127,9 @@ namespace Syncfusion.Install.Utils
             else
             {
                 di = this.FindConfigFolder(new DirectoryInfo(Directory.GetCurrentDirectory()));
-                filePath = Path.Combine(folderPath, "InstallInfo.xml");
+                // When the search fell back to a Utilities folder, the mode is InstalledPath again
+                // and the file sits in its InstallInfoGenerator folder.
+                filePath = Path.Combine(di.FullName, InstallInfo.ConfigFileLocation == ConfigFileLocation.InstalledPath ? "InstallInfoGenerator\\InstallInfo.xml" : "InstallInfo.xml");
             }
 
             // The search methods return the current directory when they give up, so that result
@@ -141,7 +143,15 @@ namespace Syncfusion.Install.Utils
             XmlDocument myDoc = new XmlDocument();
             // Clearing the resolver stops the load from fetching external DTDs or entities.
             myDoc.XmlResolver = null;
-            myDoc.Load(filePath);
+            // A missing or unreadable file counts as not found.
+            try
+            {
+                myDoc.Load(filePath);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
 
             return myDoc;
         }
@@ -156,9 +166,9 @@ namespace Syncfusion.Install.Utils
             // Level is static, so the depth count is shared by every XMLParser instance and every
             // search.
             Level += 1;
-            // After 11 levels the search stops, resets the count and returns the current directory
-            // as the not-found marker.
-            if (Level > MaxLevel)
+            // After 11 levels, or above the drive root, the search stops, resets the count and
+            // returns the current directory as the not-found marker.
+            if (Level > MaxLevel || root == null)
             {
                 Level = 0;
                 return new DirectoryInfo(Directory.GetCurrentDirectory());
@@ -184,15 +194,15 @@ namespace Syncfusion.Install.Utils
             }
 
             // When no Utilities folder was found anywhere, the mode switches to SamplePath so that
-            // later lookups search for a Config folder.
-            if (folderPath == null)
+            // later lookups search for a Config folder; this parser falls back only once.
+            if (folderPath == null && !sampleStatus)
             {
                 sampleStatus = true;
                 InstallInfo.ConfigFileLocation = ConfigFileLocation.SamplePath;
                 GetXmlFileDocument();
             }
 
-            return new DirectoryInfo(folderPath);
+            return new DirectoryInfo(folderPath ?? Directory.GetCurrentDirectory());
         }
 
         /// <summary>
@@ -204,7 +214,7 @@ namespace Syncfusion.Install.Utils
         {
             // Shares the static depth count with FindUtilitiesFolder.
             Level += 1;
-            if (Level > MaxLevel)
+            if (Level > MaxLevel || root == null)
             {
                 Level = 0;
                 return new DirectoryInfo(Directory.GetCurrentDirectory());
@@ -229,15 +239,15 @@ namespace Syncfusion.Install.Utils
                 FindConfigFolder(root.Parent);
             }
 
-            // When no Config folder was found, the mode switches back to InstalledPath, so the two
-            // searches can alternate between calls.
-            if (folderPath == null)
+            // When no Config folder was found, the mode switches back to InstalledPath, unless this
+            // parser already came here from a failed Utilities search.
+            if (folderPath == null && !sampleStatus)
             {
                 InstallInfo.ConfigFileLocation = ConfigFileLocation.InstalledPath;
                 GetXmlFileDocument();
             }
 
-            return new DirectoryInfo(folderPath);
+            return new DirectoryInfo(folderPath ?? Directory.GetCurrentDirectory());
         }
 
         #endregion

@@ -75,6 +75,7 @@ namespace LauncherGenerator
             set
             {
                 GBinformationToolTipText = value;
+                OnPropertyChanged("GBInformationToolTipText");
             }
         }
     }

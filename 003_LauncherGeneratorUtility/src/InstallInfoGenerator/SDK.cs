@@ -553,14 +553,13 @@ namespace InstallInfoGenerator
                             {
                                 string[] versionlist = null;
                                 // versionlist must have at least two numeric parts for the first
-                                // test. A third and fourth part are only read in the major-1
-                                // branch. For "1.0.0" that branch reads versionlist[3], which
-                                // throws, and the catch block ends the scan.
+                                // test. A fourth part is only read in the major-1 branch, and a
+                                // version such as "1.0.0" without one fails that branch.
                                 versionlist = productVersion.Split('.');
 
                                 if (productName.ToLower().Contains(".net core") && productName.ToLower().Contains("vs 2015 tooling"))
                                 {
-                                    if (int.Parse(versionlist[1]) > 0 || (int.Parse(versionlist[0]) == 1 && int.Parse(versionlist[3]) >= 53) || (int.Parse(versionlist[0]) > 1 && int.Parse(versionlist[1]) >= 0))
+                                    if (int.Parse(versionlist[1]) > 0 || (int.Parse(versionlist[0]) == 1 && versionlist.Length > 3 && int.Parse(versionlist[3]) >= 53) || (int.Parse(versionlist[0]) > 1 && int.Parse(versionlist[1]) >= 0))
                                     {
                                         installedVersionASPNETCore2015RC2orHigher = productName + " " + productVersion;
                                         break;                                       
@@ -1325,6 +1324,8 @@ namespace InstallInfoGenerator
                 // ReadToEnd blocks until dotnet closes its output. Removing the newlines joins the
                 // lines into one string, and the callers then split it on "]".
                 netCoreDetails = process.StandardOutput.ReadToEnd().Replace(System.Environment.NewLine, "");
+                process.WaitForExit();
+                process.Close();
             }
             catch (Exception ex)
             {

@@ -43,7 +43,7 @@ namespace Syncfusion.Install.Utils
             // "EssentialStudio" entries.
             tagName = "MinimalInstall";
             string strminimalInstall = new XMLParser().XMLParses(tagName, "");
-            if (strminimalInstall.ToLower().ToString().Equals("true"))
+            if (strminimalInstall.ToLower().Equals("true"))
             {
                 return true;
             }
@@ -57,9 +57,8 @@ namespace Syncfusion.Install.Utils
         public static bool IsPlatformInstalled(PlatformsName platform)
         {
             string installPlatforms = null;
-            XmlDocument xDoc = new XmlDocument();
             XmlNodeReader nr;
-            xDoc = new XMLParser().GetXmlFileDocument();
+            XmlDocument xDoc = new XMLParser().GetXmlFileDocument();
             if (xDoc == null)
             {
                 return false;
@@ -493,11 +492,10 @@ namespace Syncfusion.Install.Utils
 
             try
             {
-                XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc = new XMLParser().GetXmlFileDocument();
+                XmlDocument xmlDoc = new XMLParser().GetXmlFileDocument();
                 // Any failure, such as a missing file or node, is swallowed and an empty string
                 // returned.
-                checkedPlatform = xmlDoc.SelectSingleNode("InstallInfo/CurrentPlatform").InnerText.ToString();
+                checkedPlatform = xmlDoc.SelectSingleNode("InstallInfo/CurrentPlatform").InnerText;
             }
             catch { }
             return checkedPlatform;

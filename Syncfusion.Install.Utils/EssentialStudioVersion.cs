@@ -15,8 +15,7 @@ namespace Syncfusion.Install.Utils
             /// <returns>string</returns>
             public static List<string> GetAllInstalledVersions()
             {
-                System.Xml.XmlDocument xDoc = new System.Xml.XmlDocument();
-                xDoc = new XMLParser().GetXmlFileDocument();
+                System.Xml.XmlDocument xDoc = new XMLParser().GetXmlFileDocument();
                 List<string> Versions = new List<string>();
                 string verionsInstalled;
                 System.Xml.XmlNodeReader nr;
@@ -61,8 +60,7 @@ namespace Syncfusion.Install.Utils
                 string installedplatformsName = null;
                 string verionsInstalled;
                 System.Xml.XmlNodeReader nr;
-                System.Xml.XmlDocument xDoc = new System.Xml.XmlDocument();
-                xDoc = new XMLParser().GetXmlFileDocument();
+                System.Xml.XmlDocument xDoc = new XMLParser().GetXmlFileDocument();
                 if (xDoc is null)
                 {
                     return false;

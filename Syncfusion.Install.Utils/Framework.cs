@@ -509,8 +509,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework40";
-                string Framework40Version = new XMLParser().XMLParses(tagName, "Version");
-                return Framework40Version;
+                return new XMLParser().XMLParses(tagName, "Version");
             }
         }
         /// <summary>
@@ -521,8 +520,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework40";
-                string Framework40ServicePack = new XMLParser().XMLParses(tagName, "ServicePack");
-                return Framework40ServicePack;
+                return new XMLParser().XMLParses(tagName, "ServicePack");
             }
         }
         /// <summary>
@@ -533,8 +531,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework40";
-                string Framework40MSBuild = new XMLParser().XMLParses(tagName, "MSBuild");
-                return Framework40MSBuild;
+                return new XMLParser().XMLParses(tagName, "MSBuild");
             }
         }
         /// <summary>
@@ -547,8 +544,7 @@ namespace Syncfusion.Install.Utils
                 tagName = "Framework40";
                 // The field name "PublicAssmeblies" must match the element spelling in the file,
                 // so it is kept as written here and in the other PublicAssemblies members.
-                string PublicAssemblies40 = new XMLParser().XMLParses(tagName, "PublicAssmeblies");
-                return PublicAssemblies40;
+                return new XMLParser().XMLParses(tagName, "PublicAssmeblies");
             }
         }
         /// <summary>
@@ -614,12 +610,8 @@ namespace Syncfusion.Install.Utils
         /// </summary>
         public static string frameworkVersionSplit (string version)
         {
-            string frameworkfinalversion = version;
-            string[] wordfrminstallinfoversion;
-            string frameworkfinalversion1;
-            wordfrminstallinfoversion = frameworkfinalversion.Split('.');
-            frameworkfinalversion1 = wordfrminstallinfoversion[2];
-            return frameworkfinalversion1;
+            string[] versionParts = version.Split('.');
+            return versionParts[2];
         }
         /// <summary>
         /// Gets the version of .NET Framework 3.5 if it is installed
@@ -629,8 +621,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework35";
-                string Framework35Version = new XMLParser().XMLParses(tagName, "Version");
-                return Framework35Version;
+                return new XMLParser().XMLParses(tagName, "Version");
             }
         }
         /// <summary>
@@ -641,8 +632,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework35";
-                string Framework35ServicePack = new XMLParser().XMLParses(tagName, "ServicePack");
-                return Framework35ServicePack;
+                return new XMLParser().XMLParses(tagName, "ServicePack");
             }
         }
 
@@ -654,8 +644,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework35";
-                string Framework35MSBuild = new XMLParser().XMLParses(tagName, "MSBuild");
-                return Framework35MSBuild;
+                return new XMLParser().XMLParses(tagName, "MSBuild");
             }
         }
 
@@ -667,8 +656,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework35";
-                string PublicAssemblies35 = new XMLParser().XMLParses(tagName, "PublicAssmeblies");
-                return PublicAssemblies35;
+                return new XMLParser().XMLParses(tagName, "PublicAssmeblies");
             }
         }
 
@@ -734,8 +722,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework20";
-                string Framework20Version = new XMLParser().XMLParses(tagName, "Version");
-                return Framework20Version;
+                return new XMLParser().XMLParses(tagName, "Version");
             }
         }
         /// <summary>
@@ -746,8 +733,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework20";
-                string Framework20ServicePack = new XMLParser().XMLParses(tagName, "ServicePack");
-                return Framework20ServicePack;
+                return new XMLParser().XMLParses(tagName, "ServicePack");
             }
         }
         /// <summary>
@@ -758,8 +744,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework20";
-                string Framework20MSBuild = new XMLParser().XMLParses(tagName, "MSBuild");
-                return Framework20MSBuild;
+                return new XMLParser().XMLParses(tagName, "MSBuild");
             }
         }
         /// <summary>
@@ -770,8 +755,7 @@ namespace Syncfusion.Install.Utils
             get
             {
                 tagName = "Framework20";
-                string PublicAssemblies20 = new XMLParser().XMLParses(tagName, "PublicAssmeblies");
-                return PublicAssemblies20;
+                return new XMLParser().XMLParses(tagName, "PublicAssmeblies");
             }
         }
         /// <summary>

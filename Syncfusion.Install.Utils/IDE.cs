@@ -2422,9 +2422,7 @@ namespace Syncfusion.Install.Utils
 					productType = "NonDevEnvProd";
 				}
 
-				// This empty document is replaced right away by the parsed record file.
-				System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();				
-				xmlDoc = new XMLParser().GetXmlFileDocument();			
+				System.Xml.XmlDocument xmlDoc = new XMLParser().GetXmlFileDocument();			
 				// The query is "//VS2019//DevEnvProd//Instance". It matches Instance elements at
 				// any depth under any matching product node. One match is enough.
 				System.Xml.XmlNodeList nodeParent = xmlDoc.SelectNodes("//" + visualStudioVersion + "//" + productType + "//" + "Instance");				
@@ -2554,8 +2552,7 @@ namespace Syncfusion.Install.Utils
 					productType = "NonDevEnvProd";
 				}
 
-				System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();				
-				xmlDoc = new XMLParser().GetXmlFileDocument();			
+				System.Xml.XmlDocument xmlDoc = new XMLParser().GetXmlFileDocument();			
 				// Each matching product node is scanned. Only its direct children named
 				// "Instance..." are examined, so Instance1, Instance2 and so on all match.
 				System.Xml.XmlNodeList nodeParent = xmlDoc.SelectNodes("//" + visualStudioVersion + "//" + productType);
@@ -2617,8 +2614,7 @@ namespace Syncfusion.Install.Utils
 				}
 
 				System.Xml.XmlNodeReader xmlNodeReader;
-				System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();				
-				xmlDoc = new XMLParser().GetXmlFileDocument();			
+				System.Xml.XmlDocument xmlDoc = new XMLParser().GetXmlFileDocument();			
 				// The query finds the product nodes. Each instance's Id attribute is taken from
 				// its direct Instance children.
 				System.Xml.XmlNodeList nodeParent = xmlDoc.SelectNodes("//" + visualStudioVersion + "//" + productType);
@@ -2678,8 +2674,7 @@ namespace Syncfusion.Install.Utils
 					productType = "NonDevEnvProd";
 				}
 
-				System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();				
-				xmlDoc = new XMLParser().GetXmlFileDocument();			
+				System.Xml.XmlDocument xmlDoc = new XMLParser().GetXmlFileDocument();			
 				System.Xml.XmlNodeList nodeParent = xmlDoc.SelectNodes("//" + visualStudioVersion + "//" + productType);
 				foreach (System.Xml.XmlNode childNode in nodeParent)
 				{
@@ -2885,8 +2880,7 @@ namespace Syncfusion.Install.Utils
 					productType = "NonDevEnvProd";
 				}
 
-				System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
-				xmlDoc = new XMLParser().GetXmlFileDocument();
+				System.Xml.XmlDocument xmlDoc = new XMLParser().GetXmlFileDocument();
 				System.Xml.XmlNodeList nodeParent = xmlDoc.SelectNodes("//" + visualStudioVersion + "//" + productType);
 				foreach (System.Xml.XmlNode childNode in nodeParent)
 				{

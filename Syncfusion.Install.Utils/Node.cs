@@ -16,10 +16,7 @@ namespace Syncfusion.Install.Utils
             {
                 try
                 {
-                    XmlDocument xdoc = new XmlDocument();
-                    // Reuses the document that XMLParser loads. The empty XmlDocument created on
-                    // the line above is discarded.
-                    xdoc = new XMLParser().GetXmlFileDocument();
+                    XmlDocument xdoc = new XMLParser().GetXmlFileDocument();
                     // Matches NodeJs elements anywhere in the document, but only the first match
                     // is examined.
                     XmlNodeList node = xdoc.SelectNodes("//" + tagName);
@@ -54,8 +51,7 @@ namespace Syncfusion.Install.Utils
             {
                 try
                 {
-                    XmlDocument xdoc = new XmlDocument();
-                    xdoc = new XMLParser().GetXmlFileDocument();
+                    XmlDocument xdoc = new XMLParser().GetXmlFileDocument();
                     XmlNodeList node = xdoc.SelectNodes("//" + tagName);
                     if (node.Count > 0)
                     {

@@ -55,7 +55,7 @@ namespace Syncfusion.Install.Utils
                         // TryParse guards the conversion, so a value like "20H2" fails here and
                         // returns false instead of throwing. A value like "1809" passes, since it
                         // is at least 1709.
-                        if ((double.TryParse(releaseId, out value)) && (Convert.ToDouble(releaseId) >= 1709))
+                        if (double.TryParse(releaseId, out value) && value >= 1709)
                         {
                             isWindow10FallCreator = true;
                         }
@@ -87,7 +87,7 @@ namespace Syncfusion.Install.Utils
                         double value;
                         // Same rule as the check above, with a threshold of 1803. For example,
                         // "1709" returns false.
-                        if ((Double.TryParse(releaseId, out value)) && (Convert.ToDouble(releaseId) >= 1803))
+                        if (Double.TryParse(releaseId, out value) && value >= 1803)
                         {
                             isWindow10April18 = true;
                         }
@@ -117,7 +117,7 @@ namespace Syncfusion.Install.Utils
                         double value;
                         // Threshold 1909, so "1903" returns false and "2004" returns true. A
                         // non-numeric ID such as "21H1" fails TryParse and returns false.
-                        if ((Double.TryParse(releaseId, out value)) && (Convert.ToDouble(releaseId) >= 1909))
+                        if (Double.TryParse(releaseId, out value) && value >= 1909)
                         {
                             isWindow10May19 = true;
                         }

@@ -79,7 +79,7 @@ namespace Syncfusion.Install.Utils
                 testnode = fileDoc.GetElementsByTagName(tagname)[0];
                 if (child.Equals(""))
                 {
-                    value = testnode.InnerText.ToString();
+                    value = testnode.InnerText;
                 }
                 else
                 {
@@ -183,7 +183,7 @@ namespace Syncfusion.Install.Utils
                 {
                     if (d.Name.ToLower().Equals("utilities"))
                     {
-                        folderPath = d.FullName.ToString();
+                        folderPath = d.FullName;
                         Level = 0;
                     }
                 }
@@ -229,7 +229,7 @@ namespace Syncfusion.Install.Utils
                 {
                     if (d.Name.ToLower().Equals("config"))
                     {
-                        folderPath = d.FullName.ToString();
+                        folderPath = d.FullName;
                         Level = 0;
                     }
                 }

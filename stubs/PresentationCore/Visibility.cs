@@ -1,5 +1,5 @@
 // Stand-in for WPF's PresentationCore assembly, which Mono lacks: it holds just the Visibility enum
-// that the launcher model (002) serialises. Nothing of WPF is rebuilt here.
+// that the launcher model (LauncherGenerator) serialises. Nothing of WPF is rebuilt here.
 namespace System.Windows
 {
     /// <summary>

@@ -551,11 +551,10 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
                                 // versionlist must have at least two numeric parts for the first
                                 // test. A fourth part is only read in the major-1 branch, and a
                                 // version such as "1.0.0" without one fails that branch.
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
 
                                 if (productName.ToLower().Contains(".net core") && productName.ToLower().Contains("vs 2015 tooling"))
                                 {
@@ -602,8 +601,7 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
                                 // The name must contain "2." and the parsed version must have
                                 // major 2 and minor 0. A name match alone, such as a 2.1 entry, is
                                 // not enough.
@@ -679,11 +677,11 @@ namespace InstallInfoGenerator
                 // append. Each entry ends with a line of 65 asterisks.
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }  
 
             }
@@ -714,8 +712,7 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
                                 // The name must contain "2.1", and the parsed version must be 2.1
                                 // as well.
                                 if (productName.ToLower().Contains("microsoft .net core") && productName.ToLower().Contains("2.1") && int.Parse(versionlist[0]) == 2 && int.Parse(versionlist[1]) == 1)
@@ -764,11 +761,11 @@ namespace InstallInfoGenerator
             {
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }                
             }
         }        
@@ -798,8 +795,7 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
 
                                 // versionlist[2] is parsed here. A third part with a suffix, such
                                 // as "4-preview", throws and ends the search through the catch
@@ -851,11 +847,11 @@ namespace InstallInfoGenerator
             {
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }                
             }
         }
@@ -886,8 +882,7 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
 
                                 //Updated code for net core 3.0, when window search is used for search net core 3.0 SDK, it is displaying two products with Display Name as Microsoft .NET Core SDK 3.0.100-preview5-011568 (x64)
                                 //and Microsoft .NET Core SDK 3.0.0-preview6.19307.20070. Later it checks the version number of both, from net core 3.0 it will take higher version and displays the display name,
@@ -942,11 +937,11 @@ namespace InstallInfoGenerator
             {
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
             }
         }
@@ -997,8 +992,7 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
 
                                 // The registry steps require a major of at least 3 and a minor of
                                 // at least 1. A 5.0 or 6.0 SDK fails because its minor is 0, but
@@ -1032,8 +1026,7 @@ namespace InstallInfoGenerator
 
                                 if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                                 {
-                                    string[] versionlist = null;
-                                    versionlist = productVersion.Split('.');
+                                    string[] versionlist = productVersion.Split('.');
 
                                     if (productName.ToLower().Contains("microsoft .net core sdk") && int.Parse(versionlist[0]) >= 3 && int.Parse(versionlist[1]) >= 1)
                                     {
@@ -1081,11 +1074,11 @@ namespace InstallInfoGenerator
             {
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
             }
         }
@@ -1156,8 +1149,7 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
 
                                 if (productName.ToLower().Contains("microsoft .net sdk") || productName.ToLower().Contains("microsoft .net core sdk"))
                                 {
@@ -1208,11 +1200,11 @@ namespace InstallInfoGenerator
             {
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
             }
         }
@@ -1244,8 +1236,7 @@ namespace InstallInfoGenerator
 
                             if (!string.IsNullOrEmpty(productName) && !string.IsNullOrEmpty(productVersion))
                             {
-                                string[] versionlist = null;
-                                versionlist = productVersion.Split('.');
+                                string[] versionlist = productVersion.Split('.');
 
                                 if (productName.ToLower().Contains("microsoft .net sdk") || productName.ToLower().Contains("microsoft .net core sdk"))
                                 {
@@ -1296,11 +1287,11 @@ namespace InstallInfoGenerator
             {
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
             }
         }
@@ -1331,11 +1322,11 @@ namespace InstallInfoGenerator
             {
                 if (File.Exists(logFile))
                 {
-                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText(logFile, "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
                 else
                 {
-                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText(logFile, "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
                 }
             }
             return netCoreDetails;

@@ -22,18 +22,17 @@ namespace InstallInfoGenerator
         xmlDocument.Load(path);
         try
         {
-          XmlNode elementsByTagName1 = xmlDocument.GetElementsByTagName(tagname)[0];
+          XmlNode tagNode = xmlDocument.GetElementsByTagName(tagname)[0];
           if (child.Equals(""))
           {
-            elementsByTagName1.InnerText = nodeValue;
+            tagNode.InnerText = nodeValue;
           }
           else
           {
             XmlNodeList xmlNodeList = xmlDocument.SelectNodes("//" + tagname);
             if (xmlNodeList.Count > 0)
             {
-              XmlNode elementsByTagName2 = xmlNodeList[0];
-              elementsByTagName2[child].InnerText = nodeValue;
+              xmlNodeList[0][child].InnerText = nodeValue;
             }
           }
         }
@@ -42,11 +41,11 @@ namespace InstallInfoGenerator
           if (File.Exists("InstallInfo.log"))
           {
             // Each entry ends in a row of 65 asterisks.
-            File.AppendAllText("InstallInfo.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+            File.AppendAllText("InstallInfo.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
           }
           else
           {
-            File.WriteAllText("InstallInfo.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+            File.WriteAllText("InstallInfo.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + ex.Message + "\r\n\r\n" + new string('*', 65));
           }
         }
         // Saves even after a logged error, writing back the unchanged document.

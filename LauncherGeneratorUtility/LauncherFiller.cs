@@ -36,9 +36,9 @@ namespace LauncherGeneratorUtility
                 // entry appended after two blank lines; otherwise the file is created without the
                 // leading gap. Each entry ends with a row of 65 asterisks.
                 if (File.Exists("LauncherGeneratorUtility.log"))
-                    File.AppendAllText("LauncherGeneratorUtility.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + e.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.AppendAllText("LauncherGeneratorUtility.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + e.Message + "\r\n\r\n" + new string('*', 65));
                 else
-                    File.WriteAllText("LauncherGeneratorUtility.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + e.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+                    File.WriteAllText("LauncherGeneratorUtility.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + e.Message + "\r\n\r\n" + new string('*', 65));
                 // This marks the run as failed for Program, since the exception itself is
                 // swallowed here.
                 Program.IsException = true;
